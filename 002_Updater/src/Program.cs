@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Net;
+
+
+namespace Updater
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            Console.WriteLine("Prepričajte se ali je service Ralrevio izklopljen, če ni ga izklopite.");
+            Console.WriteLine("Za nadaljevanje pritisnite tipko Enter");
+           
+            Console.ReadLine();
+            List<List<string>> lista = new List<List<string>>();
+           
+            lista.Add(new List<string>(){(@"http://www.software-vendor.example/RalreVio\posodobitev/SimpleService.exe"), @"SimpleService.exe"});
+            lista.Add(new List<string>(){(@"http://www.software-vendor.example/RalreVio\posodobitev/RALREVIO.exe"), @"RALREVIO.exe"});
+            lista.Add(new List<string>(){(@"http://www.software-vendor.example/RalreVio\posodobitev/ServiceTest.exe"), @"ServiceTest.exe"});
+            lista.Add(new List<string>(){(@"http://www.software-vendor.example/RalreVio/posodobitev/report.html"), @"porocilo/Report.html"});
+            
+            int stevec = lista.Count();
+
+            foreach (List<string> item in lista)
+            {
+                WebClient client = new WebClient();
+                client.DownloadFileCompleted+=(o,ee)=>
+                                                  {
+                                                      stevec--;
+                                                      Console.WriteLine("Prenašam...");
+                                                      if (stevec==0)
+                                                      {
+                                                          Console.WriteLine("Končano...");
+                                                          Console.WriteLine();
+                                                          Console.WriteLine("Sedaj zaženite service");
+                                                          Console.WriteLine("Pritisnite Enter če želite zapreti program");
+                                                          Console.ReadLine();
+
+                                                          System.Diagnostics.Process.GetCurrentProcess().Kill();
+                                                      }
+                                                  };
+                client.DownloadProgressChanged+= (o,ee)=>
+                                                     {};
+                try
+                {
+                    client.DownloadFileAsync(new Uri(item[0]), Environment.CurrentDirectory + @"\" + item[1]);
+                }
+                catch (Exception ex)
+                {
+                    
+                    Console.WriteLine(ex.Message);
+                }
+            }
+            Console.Read();
+
+        }
+
+      
+
+       
+    }
+}
