@@ -16,11 +16,12 @@ namespace Updater
            
             Console.ReadLine();
             List<List<string>> lista = new List<List<string>>();
+            string streznik = System.Configuration.ConfigurationManager.AppSettings["streznik"];
            
-            lista.Add(new List<string>(){(@"http://www.software-vendor.example/RalreVio\posodobitev/SimpleService.exe"), @"SimpleService.exe"});
-            lista.Add(new List<string>(){(@"http://www.software-vendor.example/RalreVio\posodobitev/RALREVIO.exe"), @"RALREVIO.exe"});
-            lista.Add(new List<string>(){(@"http://www.software-vendor.example/RalreVio\posodobitev/ServiceTest.exe"), @"ServiceTest.exe"});
-            lista.Add(new List<string>(){(@"http://www.software-vendor.example/RalreVio/posodobitev/report.html"), @"porocilo/Report.html"});
+            lista.Add(new List<string>(){(streznik + @"RalreVio\posodobitev/SimpleService.exe"), @"SimpleService.exe"});
+            lista.Add(new List<string>(){(streznik + @"RalreVio\posodobitev/RALREVIO.exe"), @"RALREVIO.exe"});
+            lista.Add(new List<string>(){(streznik + @"RalreVio\posodobitev/ServiceTest.exe"), @"ServiceTest.exe"});
+            lista.Add(new List<string>(){(streznik + @"RalreVio/posodobitev/report.html"), @"porocilo/Report.html"});
             
             int stevec = lista.Count();
 

@@ -45,7 +45,7 @@ namespace RallaVan
             Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(RegKeyLM, true);
 
             if(rk==null)
-                rk = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(RegKeyLM);
+                rk = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(RegKeyLM);
 
             rk.SetValue(Key, Value);
         }

@@ -1,7 +1,18 @@
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.Entity.Core.Objects.DataClasses;
+
+[assembly: EdmSchemaAttribute()]
+[assembly: EdmRelationshipAttribute("RalreVioModel", "FK_VarEMail_mof_firma", "mof_firma", RelationshipMultiplicity.ZeroOrOne, typeof(RallaVan.mof_firma), "VarEMail", RelationshipMultiplicity.Many, typeof(RallaVan.VarEMail), true)]
+[assembly: EdmRelationshipAttribute("RalreVioModel", "FK_VarVarovanje_mof_firma", "mof_firma", RelationshipMultiplicity.ZeroOrOne, typeof(RallaVan.mof_firma), "VarVarovanje", RelationshipMultiplicity.Many, typeof(RallaVan.VarVarovanje), true)]
+[assembly: EdmRelationshipAttribute("RalreVioModel", "FK_VarPorocilo_VarTicket1", "VarTicket", RelationshipMultiplicity.ZeroOrOne, typeof(RallaVan.VarTicket), "VarPorocilo", RelationshipMultiplicity.Many, typeof(RallaVan.VarPorocilo), true)]
+[assembly: EdmRelationshipAttribute("RalreVioModel", "FK_VarTicket_VarUrnik", "VarUrnik", RelationshipMultiplicity.ZeroOrOne, typeof(RallaVan.VarUrnik), "VarTicket", RelationshipMultiplicity.Many, typeof(RallaVan.VarTicket), true)]
+[assembly: EdmRelationshipAttribute("RalreVioModel", "FK_VarUrnikVarovanje_VarUrnik", "VarUrnik", RelationshipMultiplicity.ZeroOrOne, typeof(RallaVan.VarUrnik), "VarUrnikVarovanje", RelationshipMultiplicity.Many, typeof(RallaVan.VarUrnikVarovanje), true)]
+[assembly: EdmRelationshipAttribute("RalreVioModel", "FK_VarUrnikVarovanje_VarVarovanje", "VarVarovanje", RelationshipMultiplicity.ZeroOrOne, typeof(RallaVan.VarVarovanje), "VarUrnikVarovanje", RelationshipMultiplicity.Many, typeof(RallaVan.VarUrnikVarovanje), true)]
+
 namespace RallaVan
 {
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     /// <summary>
     /// Object context for the backup data model; every entity set name passed below must match an

@@ -2,7 +2,7 @@ namespace RallaVan
 {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
@@ -157,7 +157,7 @@ namespace RallaVan
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("RalreVioModel", "FK_VarPorocilo_VarTicket1", "VarPorocilo")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<VarPorocilo> VarPorocilo
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<VarPorocilo> VarPorocilo
         {
             get
             {

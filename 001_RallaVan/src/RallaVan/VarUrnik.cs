@@ -1,7 +1,7 @@
 namespace RallaVan
 {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
@@ -64,7 +64,7 @@ namespace RallaVan
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("RalreVioModel", "FK_VarUrnikVarovanje_VarUrnik", "VarUrnikVarovanje")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<VarUrnikVarovanje> VarUrnikVarovanje
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<VarUrnikVarovanje> VarUrnikVarovanje
         {
             // Assignments for this schedule via FK_VarUrnikVarovanje_VarUrnik, loaded lazily.
             get
@@ -87,7 +87,7 @@ namespace RallaVan
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("RalreVioModel", "FK_VarTicket_VarUrnik", "VarTicket")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<VarTicket> VarTicket
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<VarTicket> VarTicket
         {
             get
             {

@@ -8,8 +8,8 @@ namespace RallaVan
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RalreVioModel", Name="VarUrnikVarovanje")]
-    public partial class VarUrnikVarovanje : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RalreVioModel", Name="VarUrnikVarovanje")]
+    public partial class VarUrnikVarovanje : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Tovarniške metode
     
@@ -31,7 +31,7 @@ namespace RallaVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 Id
         {
             get
@@ -44,7 +44,7 @@ namespace RallaVan
                 {
                     OnIdChanging(value);
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -58,7 +58,7 @@ namespace RallaVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> IdUrnik
         {
             get
@@ -69,7 +69,7 @@ namespace RallaVan
             {
                 OnIdUrnikChanging(value);
                 ReportPropertyChanging("IdUrnik");
-                _IdUrnik = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IdUrnik = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IdUrnik");
                 OnIdUrnikChanged();
             }
@@ -82,7 +82,7 @@ namespace RallaVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> IdVarovanja
         {
             get
@@ -93,7 +93,7 @@ namespace RallaVan
             {
                 OnIdVarovanjaChanging(value);
                 ReportPropertyChanging("IdVarovanja");
-                _IdVarovanja = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IdVarovanja = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IdVarovanja");
                 OnIdVarovanjaChanged();
             }
@@ -109,18 +109,18 @@ namespace RallaVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RalreVioModel", "FK_VarUrnikVarovanje_VarUrnik", "VarUrnik")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RalreVioModel", "FK_VarUrnikVarovanje_VarUrnik", "VarUrnik")]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public VarUrnik VarUrnik
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VarUrnik>("RalreVioModel.FK_VarUrnikVarovanje_VarUrnik", "VarUrnik").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VarUrnik>("RalreVioModel.FK_VarUrnikVarovanje_VarUrnik", "VarUrnik").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VarUrnik>("RalreVioModel.FK_VarUrnikVarovanje_VarUrnik", "VarUrnik").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VarUrnik>("RalreVioModel.FK_VarUrnikVarovanje_VarUrnik", "VarUrnik").Value = value;
             }
         }
         /// <summary>
@@ -128,17 +128,17 @@ namespace RallaVan
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<VarUrnik> VarUrnikReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<VarUrnik> VarUrnikReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VarUrnik>("RalreVioModel.FK_VarUrnikVarovanje_VarUrnik", "VarUrnik");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VarUrnik>("RalreVioModel.FK_VarUrnikVarovanje_VarUrnik", "VarUrnik");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<VarUrnik>("RalreVioModel.FK_VarUrnikVarovanje_VarUrnik", "VarUrnik", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<VarUrnik>("RalreVioModel.FK_VarUrnikVarovanje_VarUrnik", "VarUrnik", value);
                 }
             }
         }
@@ -147,18 +147,18 @@ namespace RallaVan
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RalreVioModel", "FK_VarUrnikVarovanje_VarVarovanje", "VarVarovanje")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RalreVioModel", "FK_VarUrnikVarovanje_VarVarovanje", "VarVarovanje")]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public VarVarovanje VarVarovanje
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VarVarovanje>("RalreVioModel.FK_VarUrnikVarovanje_VarVarovanje", "VarVarovanje").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VarVarovanje>("RalreVioModel.FK_VarUrnikVarovanje_VarVarovanje", "VarVarovanje").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VarVarovanje>("RalreVioModel.FK_VarUrnikVarovanje_VarVarovanje", "VarVarovanje").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VarVarovanje>("RalreVioModel.FK_VarUrnikVarovanje_VarVarovanje", "VarVarovanje").Value = value;
             }
         }
         /// <summary>
@@ -166,17 +166,17 @@ namespace RallaVan
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<VarVarovanje> VarVarovanjeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<VarVarovanje> VarVarovanjeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VarVarovanje>("RalreVioModel.FK_VarUrnikVarovanje_VarVarovanje", "VarVarovanje");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VarVarovanje>("RalreVioModel.FK_VarUrnikVarovanje_VarVarovanje", "VarVarovanje");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<VarVarovanje>("RalreVioModel.FK_VarUrnikVarovanje_VarVarovanje", "VarVarovanje", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<VarVarovanje>("RalreVioModel.FK_VarUrnikVarovanje_VarVarovanje", "VarVarovanje", value);
                 }
             }
         }

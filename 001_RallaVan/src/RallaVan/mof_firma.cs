@@ -1,7 +1,7 @@
 namespace RallaVan
 {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
@@ -81,7 +81,7 @@ namespace RallaVan
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("RalreVioModel", "FK_VarEMail_mof_firma", "VarEMail")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<VarEMail> VarEMail
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<VarEMail> VarEMail
         {
             get
             {
@@ -103,7 +103,7 @@ namespace RallaVan
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("RalreVioModel", "FK_VarVarovanje_mof_firma", "VarVarovanje")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<VarVarovanje> VarVarovanje
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<VarVarovanje> VarVarovanje
         {
             get
             {
