@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using RallaVan;
 
 namespace Primer
@@ -55,7 +54,7 @@ namespace Primer
                     foreach (VarUrnikVarovanje uv in urnik.VarUrnikVarovanje)
                         Console.WriteLine("  varovanje {0}", uv.VarVarovanje.IdVarovanja);
                     foreach (VarTicket ticket in urnik.VarTicket)
-                        Console.WriteLine("  ticket {0}: {1} - {2}, samodejni zagon {3}, poročil {4}", ticket.IdTicket, ticket.Zacetek, ticket.Konec, ticket.SamodejniZagon, ticket.VarPorocilo.Count());
+                        Console.WriteLine("  ticket {0}: {1} - {2}, samodejni zagon {3}, poročil {4}", ticket.IdTicket, ticket.Zacetek, ticket.Konec, ticket.SamodejniZagon, ticket.VarPorocilo.Count);
                 }
                 foreach (VarMaska maska in db.VarMaska)
                     Console.WriteLine("Maska {0}: {1} = {2}, enkripiranje {3}", maska.IdMaske, maska.Naziv, maska.Vrednost, maska.Enkripiranje);
