@@ -99,8 +99,9 @@ public class PodatkiTest
 
         using (RalreVioEntities db = new RalreVioEntities())
         {
-            Assert.Equal(false, db.VarMaska.Single(m => m.Naziv == "a").Enkripiranje);
-            Assert.Equal("1", db.VarMaska.Single(m => m.Naziv == "a").Vrednost);
+            VarMaska a = db.VarMaska.Single(m => m.Naziv == "a");
+            Assert.Equal(false, a.Enkripiranje);
+            Assert.Equal("1", a.Vrednost);
             Assert.Null(db.VarMaska.Single(m => m.Naziv == "b").Enkripiranje);
             Assert.Equal(1, db.VarCilj.Count());
         }
