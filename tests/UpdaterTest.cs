@@ -21,6 +21,7 @@ public class UpdaterTest
         HttpListener streznik = new HttpListener();
         streznik.Prefixes.Add("http://127.0.0.1:" + port + "/");
         streznik.Start();
+        string manjka = null;
         new Thread(() =>
         {
             while (streznik.IsListening)
@@ -28,7 +29,7 @@ public class UpdaterTest
                 HttpListenerContext c;
                 try { c = streznik.GetContext(); } catch (Exception) { return; }
                 string ime = Path.GetFileName(c.Request.Url.AbsolutePath);
-                if (c.Request.Url.AbsolutePath != "/RalreVio/posodobitev/" + ime) c.Response.StatusCode = 404;
+                if (c.Request.Url.AbsolutePath != "/RalreVio/posodobitev/" + ime || ime == manjka) c.Response.StatusCode = 404;
                 byte[] vsebina = Encoding.UTF8.GetBytes("vsebina " + ime);
                 c.Response.OutputStream.Write(vsebina, 0, vsebina.Length);
                 c.Response.Close();
@@ -40,7 +41,7 @@ public class UpdaterTest
         File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Updater.exe"), Path.Combine(mapa, "Updater.exe"));
         File.WriteAllText(Path.Combine(mapa, "Updater.exe.config"),
             "<configuration><appSettings><add key=\"streznik\" value=\"http://127.0.0.1:" + port + "/\" /></appSettings></configuration>");
-        try
+        Func<string> posodobi = () =>
         {
             ProcessStartInfo psi = new ProcessStartInfo("mono", "Updater.exe")
             {
@@ -53,17 +54,24 @@ public class UpdaterTest
             {
                 p.StandardInput.AutoFlush = true;
                 p.StandardInput.WriteLine();
-                string vrstica;
-                while ((vrstica = p.StandardOutput.ReadLine()) != null && vrstica != "Končano...") { }
+                string vrstica, izpis = "";
+                while ((vrstica = p.StandardOutput.ReadLine()) != null && vrstica != "Končano...") izpis += vrstica + "\n";
                 Assert.Equal("Končano...", vrstica);
                 p.StandardInput.WriteLine();
                 Assert.True(p.WaitForExit(30000));
+                return izpis;
             }
+        };
+        try
+        {
+            Assert.DoesNotContain(": ", posodobi());
             foreach (string ime in Datoteke)
             {
                 string cilj = ime == "report.html" ? Path.Combine(mapa, "porocilo", "Report.html") : Path.Combine(mapa, ime);
                 Assert.Equal("vsebina " + ime, File.ReadAllText(cilj));
             }
+            manjka = "ServiceTest.exe";
+            Assert.Contains("ServiceTest.exe: ", posodobi());
         }
         finally
         {

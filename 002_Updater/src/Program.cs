@@ -30,9 +30,11 @@ namespace Updater
                 WebClient client = new WebClient();
                 client.DownloadFileCompleted+=(o,ee)=>
                                                   {
-                                                      stevec--;
+                                                      int ostalo = System.Threading.Interlocked.Decrement(ref stevec);
                                                       Console.WriteLine("Prenašam...");
-                                                      if (stevec==0)
+                                                      if (ee.Error != null)
+                                                          Console.WriteLine(item[1] + ": " + ee.Error.Message);
+                                                      if (ostalo==0)
                                                       {
                                                           Console.WriteLine("Končano...");
                                                           Console.WriteLine();

@@ -3,7 +3,7 @@ namespace RallaVan
     public static class Nastavitve
     {
         public static string RegKey = @"Software\\Velrilor\\RalreVio\\Nastavitve";
-        public static string RegKeyLM = @"SECURITY\\Velrilor\\RalreVio\\Nastavitve";
+        public static string RegKeyLM = @"SOFTWARE\\Velrilor\\RalreVio\\Nastavitve";
         /// <summary>
         /// Returns DefaultValue when the per-user key or the named value is absent; any stored
         /// value type comes back through ToString.
@@ -15,6 +15,7 @@ namespace RallaVan
             if (rk == null) return DefaultValue;
 
             object result = rk.GetValue(Key);
+            rk.Close();
 
             if (result == null) return DefaultValue;
 
@@ -31,6 +32,7 @@ namespace RallaVan
             if (rk == null) return DefaultValue;
 
             object result = rk.GetValue(Key);
+            rk.Close();
 
             if (result == null) return DefaultValue;
 
@@ -48,6 +50,7 @@ namespace RallaVan
                 rk = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(RegKeyLM);
 
             rk.SetValue(Key, Value);
+            rk.Close();
         }
 
         /// <summary>
@@ -61,6 +64,7 @@ namespace RallaVan
                 rk = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(RegKey);
 
             rk.SetValue(Key, Value);
+            rk.Close();
         }
 
         public static string idStrankeLM
