@@ -9,7 +9,7 @@ if [ "$(uname -m)" != x86_64 ]; then
     [ -f /usr/include/sqlite3.h ] || { apt-get update && apt-get install -y libsqlite3-dev gcc; }
     gcc -shared -fPIC -O2 -o stubs/sqlite-interop/SQLite.Interop.dll stubs/sqlite-interop/interop.c -lsqlite3
 fi
-dotnet build 001_RallaVan/primer
+dotnet build RallaVan/primer
 dotnet build tests
 PAKETI=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 mono "$PAKETI/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" tests/bin/Debug/net48/Tests.dll -noshadow
