@@ -30,11 +30,10 @@ namespace Updater
                 WebClient client = new WebClient();
                 client.DownloadFileCompleted+=(o,ee)=>
                                                   {
-                                                      int ostalo = System.Threading.Interlocked.Decrement(ref stevec);
                                                       Console.WriteLine("Prenašam...");
                                                       if (ee.Error != null)
                                                           Console.WriteLine(item[1] + ": " + ee.Error.Message);
-                                                      if (ostalo==0)
+                                                      if (System.Threading.Interlocked.Decrement(ref stevec)==0)
                                                       {
                                                           Console.WriteLine("Končano...");
                                                           Console.WriteLine();
